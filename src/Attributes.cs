@@ -23,7 +23,7 @@ public class Attributes
     /// <summary>
     /// Reads a count followed by that many Int32 values and assigns them to keys in their declared
     /// order. If the stored count is smaller, the remaining keys stay 0. If it is larger, the extra
-    /// values are left unread in the stream, so a following record would start at the wrong byte.
+    /// values are read and dropped, so the reader ends at the end of the record.
     /// </summary>
     public Attributes(BinaryReader reader)
     {
@@ -40,6 +40,9 @@ public class Attributes
 
             List[keys[i]] = reader.ReadInt32();
         }
+
+        for (int i = keys.Count; i < size; i++)
+            reader.ReadInt32();
     }
 
     /// <summary>

@@ -11,6 +11,22 @@ public sealed class SkillHintStat
     public int PerLevel;
 }
 
+public enum SkillHintArgKind
+{
+    Cost,
+    Level,
+    LevelValue,
+    Current,
+    Next,
+    CurrentPlus,
+    CurrentPlusHoly,
+    Const,
+    ConstPlus,
+    FormulaCurrent,
+    FormulaNext,
+    FormulaPlus
+}
+
 public sealed class SkillHintArg
 {
     public SkillHintArgKind Kind;

@@ -1,0 +1,3 @@
+namespace Shared;
+
+public enum BuffResetPeriod : byte { None }
