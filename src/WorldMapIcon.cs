@@ -1,9 +1,6 @@
 using System.Drawing;
 using System.IO;
 
-/// <summary>
-/// One named icon on the world map: the image to draw, where to draw it, and its title.
-/// </summary>
 public class WorldMapIcon
 {
     public int ImageIndex;
