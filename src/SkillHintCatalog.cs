@@ -228,7 +228,7 @@ public static class SkillHintCatalog
                 Args = new[] { Cost() } },
             new SkillHintEntry { Spell = Spell.BackStab, Class = MirClass.Assassin, AttributeKeys = PvP("BackStab"), DescriptionKey = ClientTextKeys.BackStabSkillDescription,
                 Args = new[] { Cost() } },
-            new SkillHintEntry { Spell = Spell.ShadowStep, Class = MirClass.Assassin, AttributeKeys = PvP("ShadowStep"), BonusKey = "ShadowStepBonus", DescriptionKey = ClientTextKeys.ShadowStepSkillDescription,
+            new SkillHintEntry { Spell = Spell.ShadowStep, Class = MirClass.Assassin, AttributeKeys = Bonus("ShadowStep"), BonusKey = "ShadowStepBonus", DescriptionKey = ClientTextKeys.ShadowStepSkillDescription,
                 Stats = new[] { A(Globals.ShadowStepRangeLevels) }, Args = new[] { Cost(), Cur(0), Nxt(0), Pls(0) } },
             new SkillHintEntry { Spell = Spell.MoonMist, Class = MirClass.Assassin, AttributeKeys = Bonus("MoonMist"), DescriptionKey = ClientTextKeys.MoonMistSkillDescription,
                 Stats = new[] { A(Globals.MoonMistMPLoseLevels), A(Globals.MoonMistTimeLevels) }, Args = new[] { Cost(), Cur(0), Cur(1), Nxt(0), Nxt(1) } },
