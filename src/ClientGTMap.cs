@@ -16,7 +16,7 @@ public class ClientGTMap
     public string NewOwner = "";
 
     public ClientGTMap() { }
-    public ClientGTMap(System.IO.BinaryReader reader)
+    public ClientGTMap(BinaryReader reader)
     {
         index = reader.ReadInt32();
         Name = reader.ReadString();
