@@ -183,8 +183,7 @@ public class BuffReward
         // Rates
         if (ExpRatePercent > 0) parts.Add($"EXP +{ExpRatePercent}%");
 
-        // Buff type 0 is left out of the text.
-        if (buff != 0)
+        if (buff != BuffType.None)
             parts.Add($"BUFF {buff}");
 
         // Time info added to description
