@@ -347,9 +347,7 @@ public static class SkillHintCatalog
     /// </summary>
     public static MirClass? ClassForAttribute(string attribute)
     {
-        // new MirClass?() is the empty nullable, so a missing entry gives null rather than the
-        // enum's zero value.
-        var e = ForAttribute(attribute); return e == null ? new MirClass?() : e.Class;
+        return ForAttribute(attribute)?.Class;
     }
 
     /// <summary>
