@@ -26,7 +26,7 @@ public static class SkillHintCatalog
         // inserting Stats means renumbering every Cur/Nxt/Pls/Const that refers to them. The order
         // of Args is the order of the tooltip text arguments, so it must stay in step with the
         // text behind DescriptionKey.
-        var list = new[]
+        Entries = new[]
         {
             new SkillHintEntry { Spell = Spell.Fencing, Class = MirClass.Warrior, AttributeKeys = Bonus("Fencing"), BonusKey = "FencingBonus", DescriptionKey = ClientTextKeys.FencingSkillDescription,
                 Stats = new[] { A(Globals.FencingLevels) }, Args = new[] { Cost(), Cur(0), Nxt(0), Pls(0) },
@@ -304,7 +304,6 @@ public static class SkillHintCatalog
 
         // The lookups are built after the full table exists. An entry is only reachable through
         // For or ForAttribute if it appears in the array above.
-        Entries = list;
         _bySpell = new System.Collections.Generic.Dictionary<Spell, SkillHintEntry>();
         _byAttribute = new System.Collections.Generic.Dictionary<string, SkillHintEntry>();
         foreach (var entry in Entries)
